@@ -71,8 +71,7 @@ namespace Cynozo.Common {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("electronicCommunication", Namespace="http://ns.electronichealth.net.au/hi/xsd/providercore/ElectronicCommunication/3.2.0" +
-            "", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("electronicCommunication", Namespace="http://ns.electronichealth.net.au/hi/xsd/providercore/ElectronicCommunication/3.2.0", Order=4)]
         public ElectronicCommunication[] electronicCommunication {
             get {
                 return this.electronicCommunicationField;
