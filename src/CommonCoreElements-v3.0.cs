@@ -39,24 +39,24 @@ public class ServiceMessagesType : object, System.ComponentModel.INotifyProperty
     
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
         add {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
         remove {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
     }
     
@@ -131,24 +131,24 @@ public class ServiceMessageType : object, System.ComponentModel.INotifyPropertyC
     
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
         add {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
         remove {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
     }
     
@@ -184,24 +184,24 @@ public class detail : object, System.ComponentModel.INotifyPropertyChanged {
     
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
         add {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
         remove {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
     }
     
@@ -276,24 +276,24 @@ public class ProductType : object, System.ComponentModel.INotifyPropertyChanged 
     
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
         add {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
         remove {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
     }
     
@@ -329,24 +329,24 @@ public class SignatureContainerType : object, System.ComponentModel.INotifyPrope
     
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
         add {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
         remove {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
     }
     
@@ -408,24 +408,24 @@ public class TimestampType : object, System.ComponentModel.INotifyPropertyChange
     
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
         add {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
         remove {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
     }
     

@@ -52,24 +52,24 @@ public class LinkedProviderType : object, System.ComponentModel.INotifyPropertyC
     
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
         add {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
         remove {
-            System.ComponentModel.PropertyChangedEventHandler handler = this.PropertyChangedEvent;
-            System.ComponentModel.PropertyChangedEventHandler handler2;
+            System.ComponentModel.PropertyChangedEventHandler current = this.PropertyChangedEvent;
+            System.ComponentModel.PropertyChangedEventHandler expected;
             do {
-                handler2 = handler;
-                System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
-                handler = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
+                expected = current;
+                System.ComponentModel.PropertyChangedEventHandler updated = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(expected, value)));
+                current = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, updated, expected);
             }
-            while (((object)(handler)) != ((object)(handler2)));
+            while (((object)(current)) != ((object)(expected)));
         }
     }
     
